@@ -3,7 +3,9 @@
 // that makes the engine stand-in's objects for those Guids.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 using Super3DLib;
@@ -22,21 +24,34 @@ namespace Super3DEngine
         // Native code keeps the function pointer, so the delegate must stay referenced.
         private static ClassFactory factory;
 
-        private static readonly Dictionary<Guid, Func<object>> classes = new Dictionary<Guid, Func<object>>
+        // The stand-in object for each of the project's classes, and for soLight, which has none.
+        private static readonly Dictionary<Type, Func<object>> classes = new Dictionary<Type, Func<object>>
         {
-            { typeof(soGeoBoxClass).GUID, () => new Geometry() },
-            { typeof(soGeoCircle3DClass).GUID, () => new Geometry() },
-            { typeof(soGeoConeClass).GUID, () => new Geometry() },
-            { typeof(soGeoCylinderClass).GUID, () => new Geometry() },
-            { typeof(soGeoHemiSphereClass).GUID, () => new Geometry() },
-            { typeof(soGeoLine3DClass).GUID, () => new Geometry() },
-            { typeof(soGeoPie3DClass).GUID, () => new Geometry() },
-            { typeof(soGeoPieCylinderClass).GUID, () => new Geometry() },
-            { typeof(soGeoRegion3DClass).GUID, () => new Geometry() },
-            { typeof(soGeoRegionCylinderClass).GUID, () => new Geometry() },
-            { typeof(soGeoSphereClass).GUID, () => new Geometry() },
-            { typeof(soGeometry3DClass).GUID, () => new Geometry() },
+            { typeof(soGeoBoxClass), () => new Geometry() },
+            { typeof(soGeoCircle3DClass), () => new Geometry() },
+            { typeof(soGeoConeClass), () => new Geometry() },
+            { typeof(soGeoCylinderClass), () => new Geometry() },
+            { typeof(soGeoHemiSphereClass), () => new Geometry() },
+            { typeof(soGeoLine3DClass), () => new Geometry() },
+            { typeof(soGeoPie3DClass), () => new Geometry() },
+            { typeof(soGeoPieCylinderClass), () => new Geometry() },
+            { typeof(soGeoRegion3DClass), () => new Geometry() },
+            { typeof(soGeoRegionCylinderClass), () => new Geometry() },
+            { typeof(soGeoSphereClass), () => new Geometry() },
+            { typeof(soGeometry3DClass), () => new Geometry() },
+            { typeof(soGeoEvent3DClass), () => new GeoEvent3D() },
+            { typeof(Super3DClass), () => new Scene() },
+            { typeof(so3DLayersClass), () => new Layers() },
+            { typeof(so3DLayerClass), () => new Layer(null) },
+            { typeof(so3DTrackingLayerClass), () => new TrackingLayer() },
+            { typeof(soCameraClass), () => new Camera() },
+            { typeof(so3DAnalystClass), () => new Analyst() },
+            { typeof(soLightsClass), () => new Lights() },
+            { typeof(soStyle3DClass), () => new Style() },
+            { typeof(soLight), () => new Light() },
         };
+
+        private static int handles;
 
         /// <summary>Registers the class factory with the ole32 stand-in (what COM registration does on Windows).</summary>
         public static void Register()
@@ -48,9 +63,10 @@ namespace Super3DEngine
         private static int CreateInstance(ref Guid clsid, ref Guid iid, out IntPtr ppv)
         {
             ppv = IntPtr.Zero;
-            Func<object> create;
-            if (!classes.TryGetValue(clsid, out create)) return ClassNotRegistered;
-            IntPtr unknown = Marshal.GetIUnknownForObject(create());
+            Guid id = clsid;
+            object instance = classes.Where(c => c.Key.IsClass && c.Key.GUID == id).Select(c => c.Value()).FirstOrDefault();
+            if (instance == null) return ClassNotRegistered;
+            IntPtr unknown = Marshal.GetIUnknownForObject(instance);
             try
             {
                 return Marshal.QueryInterface(unknown, ref iid, out ppv);
@@ -59,6 +75,18 @@ namespace Super3DEngine
             {
                 Marshal.Release(unknown);
             }
+        }
+
+        /// <summary>A new stand-in object for the class named without its Class suffix, or for soLight; null for any other name.</summary>
+        internal static object New(string name)
+        {
+            return classes.Where(c => c.Key.Name == (c.Key.IsClass ? name + "Class" : name)).Select(c => c.Value()).FirstOrDefault();
+        }
+
+        /// <summary>A non-zero number unique to the object that asks, for GetSmObject.</summary>
+        internal static int NewHandle()
+        {
+            return Interlocked.Increment(ref handles);
         }
     }
 
