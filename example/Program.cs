@@ -1,4 +1,4 @@
-// Uses the library as a caller does: a scene, layers, shapes, tracking events, the camera, lights and
+// Uses the library as a caller does: a scene and its events, layers, shapes, tracking events, the camera, lights and
 // one analysis, each printed. On Windows the engine is registered with COM; here Engine.Register()
 // plays that part, and SuperMapObject stands in for the datasets and points of the outside library.
 using System;
@@ -22,6 +22,25 @@ static class Program
         Console.WriteLine("Scene XML: " + scene.ToXML());
         string picture = Path.Combine(Path.GetTempPath(), "harbour.bmp");
         Console.WriteLine("OutputToFile(" + picture + "): " + scene.OutputToFile(picture, Type.Missing));
+
+        // Events: on Windows, scene.MouseDown += ... reaches the runtime's event provider; Mono lacks
+        // that part, so the engine stand-in hands out the provider, and its Raise calls play the user.
+        _DSuper3DEvents_Event events = Super3DEngine.Engine.EventsOf(scene);
+        _DSuper3DEvents_MouseDownEventHandler mouseDown = (button, shift, x, y) => Console.WriteLine("MouseDown: button " + button + " at (" + x + ", " + y + ")");
+        _DSuper3DEvents_KeyDownEventHandler keyDown = (ref short keyCode, short shift) =>
+        {
+            Console.WriteLine("KeyDown: key " + keyCode + ", changed to 0");
+            keyCode = 0;
+        };
+        events.MouseDown += mouseDown;
+        events.KeyDown += keyDown;
+        Super3DEngine.Scene user = (Super3DEngine.Scene)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(scene));
+        user.RaiseMouseDown(1, 0, 320, 240);
+        short key = 65;
+        user.RaiseKeyDown(ref key, 0);
+        Console.WriteLine("Key code after the handler: " + key);
+        events.MouseDown -= mouseDown;
+        events.KeyDown -= keyDown;
 
         so3DLayers layers = new so3DLayers();
         so3DLayer terrain = layers.AddTail(new SuperMapObject());

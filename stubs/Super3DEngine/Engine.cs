@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Xml;
@@ -76,6 +78,24 @@ namespace Super3DEngine
                 Marshal.Release(unknown);
             }
         }
+
+        /// <summary>
+        /// The runtime's part that Mono lacks: as the CLR does for an event of a Super3D, it creates
+        /// the event provider named by _DSuper3DEvents_Event's [ComEventInterface] over the scene, once
+        /// per scene. Handlers are added to and removed from what it answers.
+        /// </summary>
+        public static _DSuper3DEvents_Event EventsOf(object scene)
+        {
+            return providers.GetValue(scene, container =>
+            {
+                ComEventInterfaceAttribute events = (ComEventInterfaceAttribute)typeof(_DSuper3DEvents_Event)
+                    .GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
+                return (_DSuper3DEvents_Event)Activator.CreateInstance(events.EventProvider,
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { container }, null);
+            });
+        }
+
+        private static readonly ConditionalWeakTable<object, _DSuper3DEvents_Event> providers = new ConditionalWeakTable<object, _DSuper3DEvents_Event>();
 
         /// <summary>A new stand-in object for the class named without its Class suffix, or for soLight; null for any other name.</summary>
         internal static object New(string name)
