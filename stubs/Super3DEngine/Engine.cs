@@ -1,6 +1,7 @@
 // Stand-in for the 3D engine's COM registration: on Windows, registering the engine maps each of the
 // project's class Guids to the engine's class. Here Register hands the ole32 stand-in a class factory
-// that makes the engine stand-in's objects for those Guids.
+// that makes the engine stand-in's objects for those Guids. EventsOf stands in for the part of the
+// runtime that Mono lacks: creating a scene's event provider.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -55,6 +56,8 @@ namespace Super3DEngine
 
         private static int handles;
 
+        private static readonly ConditionalWeakTable<object, _DSuper3DEvents_Event> providers = new ConditionalWeakTable<object, _DSuper3DEvents_Event>();
+
         /// <summary>Registers the class factory with the ole32 stand-in (what COM registration does on Windows).</summary>
         public static void Register()
         {
@@ -94,8 +97,6 @@ namespace Super3DEngine
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { container }, null);
             });
         }
-
-        private static readonly ConditionalWeakTable<object, _DSuper3DEvents_Event> providers = new ConditionalWeakTable<object, _DSuper3DEvents_Event>();
 
         /// <summary>A new stand-in object for the class named without its Class suffix, or for soLight; null for any other name.</summary>
         internal static object New(string name)
