@@ -65,11 +65,11 @@ namespace Super3DLib {
         }
         
         /// <summary>
-        /// nID identifies the selected shape as reported by the component.
+        /// nGeometryCount is the number of selected geometries, as _DSuper3DEvents declares it.
         /// </summary>
-        public void GeometrySelected(int nID) {
+        public void GeometrySelected(int nGeometryCount) {
             if ((this.m_GeometrySelectedDelegate != null)) {
-                this.m_GeometrySelectedDelegate(nID);
+                this.m_GeometrySelectedDelegate(nGeometryCount);
             }
         }
         
@@ -388,8 +388,8 @@ namespace Super3DLib {
         }
         
         /// <summary>
-        /// Dispose suppresses finalization after calling Finalize, so cleanup runs once whether the
-        /// object is disposed explicitly or finalized.
+        /// Dispose calls Finalize, which unadvises every sink and releases the connection point, then
+        /// suppresses finalization; that Finalize is no finalizer, so only Dispose reaches it.
         /// </summary>
         public void Dispose() {
             this.Finalize();

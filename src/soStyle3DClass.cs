@@ -14,12 +14,12 @@ namespace Super3DLib
 	public class soStyle3DClass : IsoStyle3D, soStyle3D
 	{
 		/// <summary>
-		/// Returns the underlying native object as a raw int rather than an interface; FRestricted
-		/// hides it from scripting clients.
+		/// Returns the underlying native object as a raw int rather than an interface; FHidden
+		/// hides it from type browsers, as on IsoStyle3D.
 		/// </summary>
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int GetSmObject();
 	}
 }
