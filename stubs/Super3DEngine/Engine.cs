@@ -45,7 +45,7 @@ namespace Super3DEngine
             { typeof(soGeoEvent3DClass), () => new GeoEvent3D() },
             { typeof(Super3DClass), () => new Scene() },
             { typeof(so3DLayersClass), () => new Layers() },
-            { typeof(so3DLayerClass), () => new Layer(null) },
+            { typeof(so3DLayerClass), () => new Layer() },
             { typeof(so3DTrackingLayerClass), () => new TrackingLayer() },
             { typeof(soCameraClass), () => new Camera() },
             { typeof(so3DAnalystClass), () => new Analyst() },

@@ -20,7 +20,7 @@ namespace Super3DEngine
         public so3DLayer AddDataset(soDataset objDataset, bool bAddToHead)
         {
             if (objDataset == null) return null;
-            Layer layer = new Layer(objDataset);
+            Layer layer = new Layer();
             layers.Insert(bAddToHead ? 0 : layers.Count, layer);
             return layer;
         }
@@ -98,13 +98,7 @@ namespace Super3DEngine
     public class Layer : so3DLayer
     {
         private readonly int handle = Engine.NewHandle();
-        private readonly soDataset dataset;
         private XElement state = new XElement("Layer", new XAttribute("Caption", ""));
-
-        public Layer(soDataset dataset)
-        {
-            this.dataset = dataset;
-        }
 
         public int GetSmObject()
         {
