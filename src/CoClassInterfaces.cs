@@ -142,8 +142,8 @@ namespace Super3DLib {
     /// </summary>
     [ComImport()]
     [Guid("2DB32E65-1AC8-4ACB-8C7E-9CF5B1D6E206")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface soLight {
     }
     
@@ -152,8 +152,8 @@ namespace Super3DLib {
     /// </summary>
     [ComImport()]
     [Guid("AB5DC95E-231D-445A-9771-AC4A1CFA8D48")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface soCutFillResult {
     }
     

@@ -8,9 +8,9 @@ namespace Super3DLib
    /// Dispatch-only interface. Every call goes through IDispatch::Invoke by the DispId on each
    /// member. Declaration order does not matter, but each DispId must match the type library.
    /// </summary>
-   [TypeLibType(((short)(4096)))]
+   [TypeLibType(TypeLibTypeFlags.FDispatchable)]
    [Guid("19908AC8-5B17-4091-B9FB-FD06A6CF3078")]
-   [InterfaceType(((short)(2)))]
+   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
    [ComImport()]
    public interface Iso3DLayers
    {
@@ -20,51 +20,51 @@ namespace Super3DLib
       /// </summary>
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
-      [DispId(((int)(2)))]
+      [DispId(2)]
       so3DLayer AddDataset([In, MarshalAs(UnmanagedType.Interface)] SuperMapLib.soDataset objDataset, bool bAddToHead);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
-      [DispId(((int)(3)))]
+      [DispId(3)]
       so3DLayer AddHead([In, MarshalAs(UnmanagedType.Interface)] SuperMapLib.soDataset objDataset);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
-      [DispId(((int)(4)))]
+      [DispId(4)]
       so3DLayer AddTail([In, MarshalAs(UnmanagedType.Interface)] SuperMapLib.soDataset objDataset);
       
       /// <summary>
       /// Returns an int index for the given layer. The move and remove methods below all work on
       /// such int indexes.
       /// </summary>
-      [DispId(((int)(5)))]
+      [DispId(5)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       int FindLayer([In, MarshalAs(UnmanagedType.Interface)] so3DLayer obj3DLayer);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(6)))]
+      [DispId(6)]
       bool MoveBottom(int nIndex);
       
-      [DispId(((int)(7)))]
+      [DispId(7)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       bool MoveDown(int nIndex);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(8)))]
+      [DispId(8)]
       bool MoveTo(int nIndexFrom, int nIndexTo);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(9)))]
+      [DispId(9)]
       bool MoveTop(int nIndex);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(10)))]
+      [DispId(10)]
       bool MoveUp(int nIndex);
       
       /// <summary>
       /// Takes a start index and a count, unlike RemoveAt, which takes a single index.
       /// </summary>
-      [DispId(((int)(11)))]
+      [DispId(11)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       int Remove(int nIndex, int nCount);
       
@@ -72,12 +72,12 @@ namespace Super3DLib
       /// The index is marshalled as a VARIANT (UnmanagedType.Struct), so any boxed value compiles
       /// here. Only the server checks what it receives.
       /// </summary>
-      [DispId(((int)(12)))]
+      [DispId(12)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       bool RemoveAt([In, MarshalAs(UnmanagedType.Struct)] object nIndex);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(13)))]
+      [DispId(13)]
       void RemoveAll();
    }
 }

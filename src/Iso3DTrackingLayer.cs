@@ -9,12 +9,12 @@ namespace Super3DLib
    /// interface.
    /// </summary>
    [Guid("490FB9B3-E0CD-47FD-BA9B-ECD956BDFCE9")]
-   [TypeLibType(((short)(4096)))]
-   [InterfaceType(((short)(2)))]
+   [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
    [ComImport()]
    public interface Iso3DTrackingLayer
    {
-      [DispId(((int)(4)))]
+      [DispId(4)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       int AddEvent([In, MarshalAs(UnmanagedType.Interface)] soGeoEvent3D objGeoEvent3D);
       
@@ -23,18 +23,18 @@ namespace Super3DLib
       /// tolerance is a double.
       /// </summary>
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(5)))]
+      [DispId(5)]
       int HitTest(int X, int Y, double dTolerance);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(6)))]
+      [DispId(6)]
       void Refresh();
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(7)))]
+      [DispId(7)]
       void ClearEvents();
       
-      [DispId(((int)(8)))]
+      [DispId(8)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       bool RemoveEvent(int Index);
    }

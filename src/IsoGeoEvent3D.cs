@@ -11,16 +11,16 @@ namespace Super3DLib
    /// </summary>
    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
    [Guid("B5AC1843-0036-4B46-96B7-7A4F7F98899E")]
-   [TypeLibType(((short)(4096)))]
+   [TypeLibType(TypeLibTypeFlags.FDispatchable)]
    [ComImport()]
    public interface IsoGeoEvent3D
    {
-      [DispId(((int)(9)))]
+      [DispId(9)]
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
       void Move(double X, double Y, double Z);
       
       [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-      [DispId(((int)(10)))]
+      [DispId(10)]
       void MoveTo(double X, double Y, double Z);
    }
 }

@@ -4,42 +4,42 @@ namespace Super3DLib {
     
     
     /// <summary>
-    /// Dispatch-only COM interface (InterfaceType 2 is IDispatch): calls go through
+    /// Dispatch-only COM interface: calls go through
     /// IDispatch.Invoke by DispId, so the DispId values must match the type library exactly; vtable
     /// order here does not matter.
     /// </summary>
     [ComImport()]
     [Guid("8CD72BD2-173E-41C3-8C9D-454034B1467D")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoGeoSphere {
         
         /// <summary>
-        /// TypeLibFunc(64) marks the member as hidden in the type library; it is still callable.
+        /// FHidden marks the member as hidden in the type library; it is still callable.
         /// DispIds skip 19, so no member of this interface may be given that id without the type
         /// library having it.
         /// </summary>
         [DispId(15)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         void SetEmpty();
         
         [DispId(16)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [PreserveSig()]
         SuperMapLib.soGeometry Clone();
         
         [DispId(17)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         bool HitTest([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soPoint pntHitTest, double dTolerance);
         
         [DispId(18)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         bool Offset(double xOffset, double yOffset);
@@ -49,7 +49,7 @@ namespace Super3DLib {
         /// marshaler.
         /// </summary>
         [DispId(20)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [PreserveSig()]
@@ -60,31 +60,31 @@ namespace Super3DLib {
         /// than assume the geometry changed.
         /// </summary>
         [DispId(21)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         bool FromXML([MarshalAs(UnmanagedType.BStr)] string strXML);
         
         [DispId(22)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         void Rotate([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soPoint pntBase, double dAngle);
         
         [DispId(23)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         void Zoom(double dRatioX, double dRatioY);
         
         [DispId(24)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         void Resize([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soRect Bounds);
         
         [DispId(25)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         void Mirror([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soPoints Points);

@@ -9,8 +9,8 @@ namespace Super3DLib {
     /// </summary>
     [ComImport()]
     [Guid("A2AFFCCE-3981-4476-97FD-5CABB06210C9")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoLights {
         
         [DispId(2)]

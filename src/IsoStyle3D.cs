@@ -9,12 +9,12 @@ namespace Super3DLib {
     /// </summary>
     [ComImport()]
     [Guid("899BA1EF-FC02-423E-BACA-5209256065A1")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoStyle3D {
         
         [DispId(6)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         int GetSmObject();

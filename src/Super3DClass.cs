@@ -13,7 +13,7 @@ namespace Super3DLib {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Super3DLib._DSuper3DEvents\0\0")]
     [Guid("3A89EA87-5CC7-46B0-98A4-72973291930E")]
-    [TypeLibType(38)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     public class Super3DClass : _DSuper3D, Super3D, _DSuper3DEvents_Event {
         
         /// <summary>
@@ -31,7 +31,7 @@ namespace Super3DLib {
         /// arrays for late binding.
         /// </summary>
         [DispId(14)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         public virtual extern void Fly([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soPoint3D objViewPoint, float fVisAngle, double dRoll, double dPitch, double dHeading);
@@ -56,7 +56,7 @@ namespace Super3DLib {
         public virtual extern bool Pan(double dX, double dY);
         
         [DispId(18)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         public virtual extern bool LightSource([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soPoint3D objPosition, bool bLocate);
@@ -90,7 +90,7 @@ namespace Super3DLib {
         /// managed array.
         /// </summary>
         [DispId(22)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         public virtual extern void FloodEx([MarshalAs(UnmanagedType.IDispatch)] object ControlPoints);

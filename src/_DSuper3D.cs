@@ -6,14 +6,14 @@ namespace Super3DLib
     
     
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2): every call is late-bound through IDispatch by
+    /// Dispatch-only interface: every call is late-bound through IDispatch by
     /// DispId, so the DispId values, not the member order here, must match the control's type
-    /// library. TypeLibType 4112 marks it hidden and dispatchable.
+    /// library. It is flagged hidden and dispatchable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("49D034E4-740A-4DBD-B595-5801B1EF8561")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DSuper3D
     {
         
@@ -27,11 +27,11 @@ namespace Super3DLib
         bool Rotate(double dAngle, double NormalX, double NormalY, double NormalZ);
         
         /// <summary>
-        /// TypeLibFunc 64 marks this member hidden in the type library, but it can still be called
+        /// FHidden marks this member hidden in the type library, but it can still be called
         /// through its DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Fly([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SuperMapLib.soPoint3D objViewPoint, float fVisAngle, double dRoll, double dPitch, double dHeading);
         
@@ -55,7 +55,7 @@ namespace Super3DLib
         /// Hidden in the type library like Fly.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool LightSource([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SuperMapLib.soPoint3D objPosition, bool bLocate);
         
@@ -83,7 +83,7 @@ namespace Super3DLib
         /// its type. Whatever is passed must be a COM object the control accepts.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FloodEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ControlPoints);
         

@@ -25,13 +25,13 @@ namespace Super3DLib
     public delegate void _DSuper3DEvents_GeometrySelectedEventHandler(int nGeometryCount);
 
     /// <summary>
-    /// Source (event) interface raised by the control. TypeLibType 4096 marks it dispatchable and
+    /// Source (event) interface raised by the control. It is flagged dispatchable and
     /// not hidden. Handlers are matched to events by DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AD07E968-B53E-4C0D-94D9-F791C85DE15A")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DSuper3DEvents
     {
         

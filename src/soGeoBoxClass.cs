@@ -8,7 +8,7 @@ namespace Super3DLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("87949609-0DA5-4FAA-8697-7CD4F0DAD491")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class soGeoBoxClass : IsoGeoBox, soGeoBox
     {
         

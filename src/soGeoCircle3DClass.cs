@@ -8,7 +8,7 @@ namespace Super3DLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("48C4E5A8-E959-493C-AF08-C893C04011C4")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class soGeoCircle3DClass : IsoGeoCircle3D, soGeoCircle3D
     {
         

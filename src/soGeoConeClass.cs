@@ -8,7 +8,7 @@ namespace Super3DLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0D98875F-66DE-4341-A2CF-7D28A7536012")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class soGeoConeClass : IsoGeoCone, soGeoCone
     {
         

@@ -8,7 +8,7 @@ namespace Super3DLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("AFA2B476-A30F-4385-9724-5B0DCD6E463E")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class soGeoCylinderClass : IsoGeoCylinder, soGeoCylinder
     {
         

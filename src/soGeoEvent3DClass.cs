@@ -8,7 +8,7 @@ namespace Super3DLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("72E32A6E-8CCF-4F81-8E3B-A7804EC3AF64")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class soGeoEvent3DClass : IsoGeoEvent3D, soGeoEvent3D
     {
         
