@@ -29,29 +29,10 @@ namespace Super3DLib {
         /// sink helpers; called only while holding the lock.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                    104,
-                    233,
-                    7,
-                    173,
-                    62,
-                    181,
-                    13,
-                    76,
-                    148,
-                    217,
-                    247,
-                    145,
-                    200,
-                    93,
-                    225,
-                    90});
-            // FindConnectionPoint asks the container for the outgoing interface identified by the
-            // GUID built above; Init assumes the container supports it and that the result is
-            // non-null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            System.Guid tmpIID = typeof(_DSuper3DEvents).GUID;
+            // FindConnectionPoint asks the container for the outgoing interface _DSuper3DEvents;
+            // Init assumes the container supports it and that the result is non-null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             // A fresh list is created on every Init, which is safe only because Init runs when
             // m_ConnectionPoint is null, after any previous list was discarded.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -71,11 +52,9 @@ namespace Super3DLib {
                 // across all five events mean n separate callbacks from the component per raised
                 // event.
                 _DSuper3DEvents_SinkHelper tmpSinkHelper = new _DSuper3DEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Advise runs before the delegate is set, so an event raised in that gap reaches a
                 // sink whose delegate is still null and is dropped by the null check in the sink.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_MouseDownDelegate = handler;
                 // The helper is stored with its cookie so the matching remove_ call can Unadvise
                 // exactly this connection.
@@ -98,7 +77,7 @@ namespace Super3DLib {
                         // Only the first helper whose delegate equals the handler is removed; a
                         // handler added twice needs two remove calls, one per connection.
                         if (((tmpSinkHelper.m_MouseDownDelegate != null) 
-                                    && (tmpSinkHelper.m_MouseDownDelegate.Equals(handler) == true))) {
+                                    && (tmpSinkHelper.m_MouseDownDelegate.Equals(handler)))) {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the list no longer holds it even though the component may still call
                             // it.
@@ -129,9 +108,7 @@ namespace Super3DLib {
                     this.Init();
                 }
                 _DSuper3DEvents_SinkHelper tmpSinkHelper = new _DSuper3DEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_MouseMoveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -148,7 +125,7 @@ namespace Super3DLib {
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         _DSuper3DEvents_SinkHelper tmpSinkHelper = ((_DSuper3DEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((tmpSinkHelper.m_MouseMoveDelegate != null) 
-                                    && (tmpSinkHelper.m_MouseMoveDelegate.Equals(handler) == true))) {
+                                    && (tmpSinkHelper.m_MouseMoveDelegate.Equals(handler)))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             if ((cnt == 1)) {
@@ -173,9 +150,7 @@ namespace Super3DLib {
                     this.Init();
                 }
                 _DSuper3DEvents_SinkHelper tmpSinkHelper = new _DSuper3DEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_KeyDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -192,7 +167,7 @@ namespace Super3DLib {
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         _DSuper3DEvents_SinkHelper tmpSinkHelper = ((_DSuper3DEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((tmpSinkHelper.m_KeyDownDelegate != null) 
-                                    && (tmpSinkHelper.m_KeyDownDelegate.Equals(handler) == true))) {
+                                    && (tmpSinkHelper.m_KeyDownDelegate.Equals(handler)))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             if ((cnt == 1)) {
@@ -217,9 +192,7 @@ namespace Super3DLib {
                     this.Init();
                 }
                 _DSuper3DEvents_SinkHelper tmpSinkHelper = new _DSuper3DEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_MouseUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -236,7 +209,7 @@ namespace Super3DLib {
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         _DSuper3DEvents_SinkHelper tmpSinkHelper = ((_DSuper3DEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((tmpSinkHelper.m_MouseUpDelegate != null) 
-                                    && (tmpSinkHelper.m_MouseUpDelegate.Equals(handler) == true))) {
+                                    && (tmpSinkHelper.m_MouseUpDelegate.Equals(handler)))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             if ((cnt == 1)) {
@@ -261,9 +234,7 @@ namespace Super3DLib {
                     this.Init();
                 }
                 _DSuper3DEvents_SinkHelper tmpSinkHelper = new _DSuper3DEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_GeometrySelectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -280,7 +251,7 @@ namespace Super3DLib {
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         _DSuper3DEvents_SinkHelper tmpSinkHelper = ((_DSuper3DEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((tmpSinkHelper.m_GeometrySelectedDelegate != null) 
-                                    && (tmpSinkHelper.m_GeometrySelectedDelegate.Equals(handler) == true))) {
+                                    && (tmpSinkHelper.m_GeometrySelectedDelegate.Equals(handler)))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             if ((cnt == 1)) {
