@@ -27,7 +27,7 @@ namespace Super3DLib
 		/// </summary>
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern System.Boolean Remove(int nIndex);
+		public virtual extern bool Remove(int nIndex);
 		
 		/// <summary>
 		/// Clears every light in one call instead of repeated Remove calls.
